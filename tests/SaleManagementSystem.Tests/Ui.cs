@@ -43,11 +43,13 @@ namespace SaleManagementSystem.Tests
 
         /// <summary>
         /// Runs a step; each window it opens goes to handle (or is closed), and each message box is
-        /// recorded and answered. Returns the messages in the order they came.
+        /// recorded and answered. Returns the messages in the order they came. A failure inside
+        /// handle closes its window and is thrown once the step is over.
         /// </summary>
         public static List<string> Run(Action step, Action<Form> handle = null, DialogResult answer = DialogResult.OK)
         {
             var messages = new List<string>();
+            Exception failure = null;
             var known = new HashSet<Form>(Application.OpenForms.Cast<Form>());
             using (var timer = new Timer { Interval = 50 })
             {
@@ -60,12 +62,23 @@ namespace SaleManagementSystem.Tests
                         messages.Add((string)MessageText.GetValue(form));
                         form.DialogResult = answer;
                     }
-                    else if (handle != null) handle(form);
-                    else form.Close();
+                    else
+                    {
+                        try
+                        {
+                            handle?.Invoke(form);
+                        }
+                        catch (Exception e2)
+                        {
+                            failure = failure ?? e2;
+                        }
+                        form.Close();
+                    }
                 };
                 timer.Start();
                 step();
             }
+            if (failure != null) throw new Exception("in a dialog: " + failure.Message, failure);
             return messages;
         }
 
