@@ -476,26 +476,37 @@ namespace DevExpress.XtraEditors.Calendar
 {
     using System;
     using System.Drawing;
+    using System.Globalization;
     using System.Windows.Forms;
 
-    /// <summary>The drop-down calendar of a DateEdit: it writes the date picked into the editor as a short date.</summary>
+    /// <summary>
+    /// The drop-down calendar of a DateEdit: a month of day buttons; the day picked is written into
+    /// the editor as a short date.
+    /// </summary>
     public class DateEditCalendar : Form
     {
+        private const int Cell = 30;
+        private readonly Control editor;
+        private readonly Label title = new Label { Dock = DockStyle.Top, Height = 24, TextAlign = ContentAlignment.MiddleCenter };
+        private readonly Panel days = new Panel { Dock = DockStyle.Fill };
+        private DateTime month;
+
         private DateEditCalendar(Control editor)
         {
+            this.editor = editor;
             FormBorderStyle = FormBorderStyle.None;
             ShowInTaskbar = false;
             StartPosition = FormStartPosition.Manual;
-            var calendar = new MonthCalendar { MaxSelectionCount = 1 };
-            calendar.DateSelected += (s, e) =>
-            {
-                editor.Text = e.Start.ToShortDateString();
-                Close();
-            };
+            ClientSize = new Size(7 * Cell, 24 + 7 * 24);
+            var previous = new Button { Text = "<", Dock = DockStyle.Left, Width = Cell };
+            var next = new Button { Text = ">", Dock = DockStyle.Right, Width = Cell };
+            previous.Click += (s, e) => ShowMonth(month.AddMonths(-1));
+            next.Click += (s, e) => ShowMonth(month.AddMonths(1));
+            title.Controls.AddRange(new Control[] { previous, next });
+            Controls.Add(days);
+            Controls.Add(title);
             DateTime date;
-            if (DateTime.TryParse(editor.Text, out date)) calendar.SetDate(date);
-            Controls.Add(calendar);
-            ClientSize = calendar.Size;
+            ShowMonth(DateTime.TryParse(editor.Text, out date) ? date : DateTime.Today);
             Location = editor.PointToScreen(new Point(0, editor.Height));
             Deactivate += (s, e) => Close();
         }
@@ -503,6 +514,27 @@ namespace DevExpress.XtraEditors.Calendar
         internal static void DropDown(Control owner, Control editor)
         {
             new DateEditCalendar(editor).Show(owner.FindForm());
+        }
+
+        private void ShowMonth(DateTime date)
+        {
+            month = new DateTime(date.Year, date.Month, 1);
+            title.Text = month.ToString("MMMM yyyy");
+            days.Controls.Clear();
+            string[] names = CultureInfo.CurrentCulture.DateTimeFormat.AbbreviatedDayNames;
+            for (int i = 0; i < 7; i++) days.Controls.Add(new Label { Text = names[i], Bounds = new Rectangle(i * Cell, 0, Cell, 24), TextAlign = ContentAlignment.MiddleCenter });
+            int first = (int)month.DayOfWeek;
+            for (int d = 0; d < DateTime.DaysInMonth(month.Year, month.Month); d++)
+            {
+                DateTime day = month.AddDays(d);
+                var button = new Button { Text = day.Day.ToString(), Bounds = new Rectangle((first + d) % 7 * Cell, 24 * (1 + (first + d) / 7), Cell, 24), FlatStyle = FlatStyle.Flat };
+                button.Click += (s, e) =>
+                {
+                    editor.Text = day.ToShortDateString();
+                    Close();
+                };
+                days.Controls.Add(button);
+            }
         }
     }
 }

@@ -54,6 +54,7 @@ namespace DevExpress.XtraPrinting
         internal PreviewFormEx(List<TablePage> pages)
         {
             Text = "معاينة الطباعة";
+            StartPosition = FormStartPosition.CenterScreen;
             Size = new Size(800, 600);
             var sheet = new FlowLayoutPanel { Dock = DockStyle.Fill, AutoScroll = true, FlowDirection = FlowDirection.TopDown, WrapContents = false, BackColor = SystemColors.AppWorkspace };
             foreach (TablePage page in pages)
