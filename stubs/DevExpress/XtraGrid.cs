@@ -84,7 +84,7 @@ namespace DevExpress.XtraGrid
         {
             var workbook = new HSSFWorkbook();
             var sheet = workbook.CreateSheet("Sheet1");
-            List<object[]> table = Table();
+            List<object[]> table = VisibleValues();
             for (int r = 0; r < table.Count; r++)
             {
                 var row = sheet.CreateRow(r);
@@ -103,9 +103,9 @@ namespace DevExpress.XtraGrid
         }
 
         /// <summary>The visible columns' captions, then the values of each row under them.</summary>
-        internal List<object[]> Table()
+        internal List<object[]> VisibleValues()
         {
-            return View.Table();
+            return View.VisibleValues();
         }
 
         internal void AddTable(Control table)
@@ -637,7 +637,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         }
 
         /// <summary>The visible columns' captions, then the values of each row under them.</summary>
-        internal List<object[]> Table()
+        internal List<object[]> VisibleValues()
         {
             var visible = Columns.Where(column => column.Visible).ToList();
             var result = new List<object[]> { visible.Select(column => (object)column.Caption).ToArray() };

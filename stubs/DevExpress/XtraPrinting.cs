@@ -42,7 +42,7 @@ namespace DevExpress.XtraPrinting
 
         public void CreateDocument(PrintingSystem ps)
         {
-            ps.Pages = TablePage.Layout(((GridControl)Component).Table(), ps.PageSettings.Landscape);
+            ps.Pages = TablePage.Layout(((GridControl)Component).VisibleValues(), ps.PageSettings.Landscape);
         }
     }
 

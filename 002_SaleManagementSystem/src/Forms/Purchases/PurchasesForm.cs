@@ -79,10 +79,10 @@ namespace SaleManagementSystem.Forms.Purchases
         private void BindLines(BindingList<OrderItem> lines)
         {
             gridControlLines.DataSource = lines;
-            var itemName = new RepositoryItemComboBox { Name = "ItemNameCombo" };
+            var itemName = new RepositoryItemComboBox();
             itemName.Items.AddRange(AppDataSource.ItemsNames());
             gridViewLines.Columns["ItemName"].ColumnEdit = itemName;
-            gridViewLines.Columns["Amount"].ColumnEdit = new RepositoryItemCalcEdit { Name = "calcEdit" };
+            gridViewLines.Columns["Amount"].ColumnEdit = new RepositoryItemCalcEdit();
             string[] captions =
             {
                 "ItemName", "اسم المادة", "Amount", "الكمية", "ItemPriceInDoaller", "السعر بالدولار",
