@@ -25,6 +25,9 @@ namespace SaleManagementSystem.Tests
             Assert.Equal(AppDataSource.GetSuppliersNameList(), AppDataSource.GetSuppliersNamesList());
             Assert.Equal(new[] { "استيراد", "محلي" }, AppDataSource.GetPurchasesOrdertype());
             Assert.Empty(AppDataSource.GetAgentsNameList());
+            var seeded = AppDataSource.GetPurchasesList().Where(p => p.OrderId == "B00001" || p.OrderId == "B00002").ToList();
+            Assert.Equal(2, seeded.Count);
+            Assert.All(seeded, p => Assert.Equal((p.Items.Sum(i => i.ItemTotalInDenar), p.Items.Sum(i => i.ItemTotalInDoaller)), (p.OrderTotalInDinar, p.OrderTotalInDoallr)));
         }
 
         [Fact]

@@ -88,17 +88,14 @@ namespace Data_Repository
                 ID = Guid.NewGuid(),
                 OrderId = "B00002",
                 OrderDate = DateTime.Now,
-                OrderTotalInDinar = 30000,
-                OrderTotalInDoallr = 24,
+                OrderTotalInDinar = 45000,
+                OrderTotalInDoallr = 36,
                 DollerMarketValue = 1250,
                 SupplierName = "walgreen",
                 Items = new BindingList<OrderItem>()
                         {
                             new OrderItem()
                             {
-                                // 24 units at 1250 is 30000 dinar, which alone equals the order
-                                // total of 30000; the second line's 15000 is not included in that
-                                // total.
                                 ItemName = "اينابريل حب 20 ملغ", Amount = 24, ItemPriceInDenar = 1250, ItemPriceInDoaller = 1, ItemTotalInDenar =30000, ItemTotalInDoaller = 24
                             },
                             new OrderItem()
