@@ -49,10 +49,13 @@ namespace SaleManagementSystem.Tests
             Assert.Equal(new object[] { 20m, 75000m, 60m }, new[] { "ItemPriceInDoaller", "ItemTotalInDenar", "ItemTotalInDoaller" }.Select(f => view.GetRowCellValue(0, f)));
             Ui.FocusOn(discount);
             Assert.Equal(("75000", "60"), (Text(form, "textEditOrderTotalInDinarBeforeDiscount"), Text(form, "textEditOrderTotalInDollarBeforeDiscoutn")));
+            Assert.Equal(("75000", "60"), (Text(form, "textEditOrderTotalIinDeanr"), Text(form, "textEditOrderTotalInDollar")));
 
             discountType.EditValue = "مبلغ خصم بالدينار";
             discount.Text = "12500";
             Assert.Equal((62500m, 50m), (decimal.Parse(Text(form, "textEditOrderTotalIinDeanr")), decimal.Parse(Text(form, "textEditOrderTotalInDollar"))));
+            discount.Text = "0";
+            Assert.Equal(("75000", "60"), (Text(form, "textEditOrderTotalIinDeanr"), Text(form, "textEditOrderTotalInDollar")));
             discountType.EditValue = "مبلغ خصم بالدولار";
             discount.Text = "10";
             Assert.Equal((62500m, 50m), (decimal.Parse(Text(form, "textEditOrderTotalIinDeanr")), decimal.Parse(Text(form, "textEditOrderTotalInDollar"))));

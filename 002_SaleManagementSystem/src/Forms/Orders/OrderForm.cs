@@ -440,8 +440,9 @@ namespace SaleManagementSystem.Forms.Orders
                     ClearForm();
                     return;
                 }
-                // With no discount amount, the after-discount fields keep whatever they held
-                // before.
+                // With no discount amount, the after-discount totals are the before-discount ones.
+                textEditOrderTotalIinDeanr.Text = totalInDenar.ToString();
+                textEditOrderTotalInDollar.Text = totalingDoaller.ToString();
                 if (textEditDiscontAmount.Text == "0" || string.IsNullOrEmpty(textEditDiscontAmount.Text))
                     return;
 
@@ -451,9 +452,9 @@ namespace SaleManagementSystem.Forms.Orders
                                           decimal.Parse(textEditDiscontAmount.Text);
 
                 // Any other type, including the default "لا يوجد خصم", leaves the after-discount
-                // fields unchanged. Example with rate 1250, totals 75000 / 60 and discount 12500
-                // dinar: 62500 dinar and 50 dollars. A 10 dollar discount gives the same two
-                // results.
+                // totals equal to the before-discount ones. Example with rate 1250, totals 75000 / 60
+                // and discount 12500 dinar: 62500 dinar and 50 dollars. A 10 dollar discount gives
+                // the same two results.
                 switch (textEditDiscountType.Text)
                 {
                     case "مبلغ خصم بالدينار":
