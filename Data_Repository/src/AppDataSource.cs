@@ -245,7 +245,7 @@ namespace Data_Repository
                 PayType = "نقدي",
                 CustomerName = "صيدلية الخير",
                 ID = Guid.NewGuid(),
-                OrderData = DateTime.Now,
+                OrderDate = DateTime.Now,
                 OrderId = "A0001",
                 OrderTotalInDinarBeforeDiscount = 15000,
                 OrderTotalInDoallrBeforeDiscount = 12,
@@ -268,7 +268,7 @@ namespace Data_Repository
                 PayType = "نقدي",
                 CustomerName = "صيدلية الفجر",
                 ID = Guid.NewGuid(),
-                OrderData = DateTime.Now,
+                OrderDate = DateTime.Now,
                 OrderId = "A0002",
                 OrderTotalInDinarBeforeDiscount = 30000,
                 OrderTotalInDoallrBeforeDiscount = 24,
@@ -591,8 +591,8 @@ namespace Data_Repository
                 {
                     item = new SalesReportByItems()
                     {
-                        OrdreId = order.OrderId,
-                        Orderdate = order.OrderData,
+                        OrderId = order.OrderId,
+                        OrderDate = order.OrderDate,
                         CustomerName = order.CustomerName,
                         ItemName = x.ItemName,
                         Amount = x.Amount,

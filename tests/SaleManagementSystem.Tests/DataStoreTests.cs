@@ -101,7 +101,7 @@ namespace SaleManagementSystem.Tests
             var date = new DateTime(2026, 1, 2);
             var order = new Orders
             {
-                ID = Guid.NewGuid(), OrderId = "A90002", OrderData = date, CustomerName = "صيدلية الصباح",
+                ID = Guid.NewGuid(), OrderId = "A90002", OrderDate = date, CustomerName = "صيدلية الصباح",
                 Items = new BindingList<OrderItem>
                 {
                     new OrderItem { ItemName = "توكسيل شراب", Amount = 2, ItemPriceInDenar = 1250, ItemTotalInDenar = 2500, ItemPriceInDoaller = 1, ItemTotalInDoaller = 2 },
@@ -111,9 +111,9 @@ namespace SaleManagementSystem.Tests
             AppDataSource.SaveOrder(order);
             try
             {
-                var rows = AppDataSource.GetSalesReportByItems().Where(r => r.OrdreId == "A90002").ToList();
+                var rows = AppDataSource.GetSalesReportByItems().Where(r => r.OrderId == "A90002").ToList();
                 Assert.Equal(new[] { "توكسيل شراب", "تولين د شراب" }, rows.Select(r => r.ItemName));
-                Assert.All(rows, r => Assert.Equal((date, "صيدلية الصباح"), (r.Orderdate, r.CustomerName)));
+                Assert.All(rows, r => Assert.Equal((date, "صيدلية الصباح"), (r.OrderDate, r.CustomerName)));
                 Assert.Equal((2, 1250m, 2500m, 1m, 2m), (rows[0].Amount, rows[0].ItemPriceInDennar, rows[0].TotalPriceInDennar, rows[0].ItemPriceInDoallr, rows[0].TotalPriceInDoallr));
             }
             finally

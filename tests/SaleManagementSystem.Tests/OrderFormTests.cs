@@ -78,7 +78,7 @@ namespace SaleManagementSystem.Tests
         {
             var order = new Orders
             {
-                ID = Guid.NewGuid(), OrderId = "A80001", CustomerName = "صيدلية العصر", PayType = "ذمة", OrderData = DateTime.Today,
+                ID = Guid.NewGuid(), OrderId = "A80001", CustomerName = "صيدلية العصر", PayType = "ذمة", OrderDate = DateTime.Today,
                 DollerMarketValue = 1250, Note = "قديم", OrderTotalInDinarBeforeDiscount = 5000, OrderTotalInDoallrBeforeDiscount = 4,
                 Items = new BindingList<OrderItem> { new OrderItem { ItemName = "توكسيل شراب", Amount = 2, ItemPriceInDenar = 2500, ItemPriceInDoaller = 2, ItemTotalInDenar = 5000, ItemTotalInDoaller = 4 } }
             };

@@ -8,12 +8,12 @@ namespace Data_Repository.DataCollection
         public Guid ID { get; set; }
         public string OrderId { get; set; }
         public Guid CustomerId { get; set; }
-        public DateTime OrderData { get; set; }
+        public DateTime OrderDate { get; set; }
         public string CustomerName { get; set; }
         public string PayType { get; set; }
         public string ReciptID { get; set; }
         public decimal DollerMarketValue { get; set; }
-        public string AgetnNaem { get; set; }
+        public string AgentName { get; set; }
         public string Note { get; set; }
         /// <summary>
         /// Null until assigned; BindingList raises change events on add or remove, which lets bound

@@ -10,12 +10,12 @@ namespace Data_Repository.DataCollection
         /// <summary>
         /// The order id is a string here, so rows are matched to orders by text.
         /// </summary>
-        private string _OrdreId;
+        private string _OrderId;
         /// <summary>
         /// A DateTime field defaults to DateTime.MinValue, so a row built without a date shows that
         /// value rather than being empty.
         /// </summary>
-        private DateTime _Orderdate;
+        private DateTime _OrderDate;
         private string _CustomerName;
         private string _ItemName;
         private int _Amount;
@@ -24,16 +24,16 @@ namespace Data_Repository.DataCollection
         private decimal _ItemPriceInDoallr;
         private decimal _TotalPriceInDoallr;
 
-        public string OrdreId
+        public string OrderId
         {
-            get { return _OrdreId; }
-            set { _OrdreId = value; }
+            get { return _OrderId; }
+            set { _OrderId = value; }
         }
 
-        public DateTime Orderdate
+        public DateTime OrderDate
         {
-            get { return _Orderdate; }
-            set { _Orderdate = value; }
+            get { return _OrderDate; }
+            set { _OrderDate = value; }
         }
 
         public string CustomerName

@@ -62,8 +62,8 @@ namespace SaleManagementSystem.Forms.Orders
             textEditCustomerName.Text = order.CustomerName;
             // Written with ToShortDateString and read back with Convert.ToDateTime on save, so
             // both use the current culture.
-            textEditOrderDate.Text = order.OrderData.ToShortDateString();
-            textEditAgent.Text = order.AgetnNaem;
+            textEditOrderDate.Text = order.OrderDate.ToShortDateString();
+            textEditAgent.Text = order.AgentName;
             textEditPayType.Text = order.PayType;
             textEditReciptID.Text = order.ReciptID;
             textEditDollarMarketValue.Text = order.DollerMarketValue.ToString();
@@ -219,7 +219,7 @@ namespace SaleManagementSystem.Forms.Orders
             // Returns true when the rate is missing, so saving stops here.
             if (ValidateDoallrAmountIsEnterd()) return;
             Data_Repository.DataCollection.Orders order = new Data_Repository.DataCollection.Orders();
-            order.AgetnNaem = textEditAgent.Text.Trim();
+            order.AgentName = textEditAgent.Text.Trim();
             order.CustomerName = textEditCustomerName.Text.Trim();
             order.DiscountType = textEditDiscountType.Text.Trim();
             order.OrderId = textEditOrderID.Text.Trim();
@@ -227,7 +227,7 @@ namespace SaleManagementSystem.Forms.Orders
             order.PayType = textEditPayType.Text.Trim();
             order.ReciptID = textEditReciptID.Text.Trim();
 
-            order.OrderData = Convert.ToDateTime(textEditOrderDate.Text.Trim());
+            order.OrderDate = Convert.ToDateTime(textEditOrderDate.Text.Trim());
             
             // Blank numeric fields are saved as 0.
             order.DiscountAmount = !string.IsNullOrWhiteSpace(textEditDiscontAmount.Text) ? decimal.Parse(textEditDiscontAmount.Text.Trim()) : 0;
