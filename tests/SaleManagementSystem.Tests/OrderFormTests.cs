@@ -48,17 +48,17 @@ namespace SaleManagementSystem.Tests
             Ui.Type(grid, 0, "ItemPriceInDenar", "25000");
             Assert.Equal(new object[] { 20m, 75000m, 60m }, new[] { "ItemPriceInDoaller", "ItemTotalInDenar", "ItemTotalInDoaller" }.Select(f => view.GetRowCellValue(0, f)));
             Ui.FocusOn(discount);
-            Assert.Equal(("75000", "60"), (Text(form, "textEditOrderTotalInDinarBeforeDiscount"), Text(form, "textEditOrderTotalInDollarBeforeDiscoutn")));
-            Assert.Equal(("75000", "60"), (Text(form, "textEditOrderTotalIinDeanr"), Text(form, "textEditOrderTotalInDollar")));
+            Assert.Equal(("75000", "60"), (Text(form, "textEditOrderTotalInDinarBeforeDiscount"), Text(form, "textEditOrderTotalInDollarBeforeDiscount")));
+            Assert.Equal(("75000", "60"), (Text(form, "textEditOrderTotalInDinar"), Text(form, "textEditOrderTotalInDollar")));
 
             discountType.EditValue = "مبلغ خصم بالدينار";
             discount.Text = "12500";
-            Assert.Equal((62500m, 50m), (decimal.Parse(Text(form, "textEditOrderTotalIinDeanr")), decimal.Parse(Text(form, "textEditOrderTotalInDollar"))));
+            Assert.Equal((62500m, 50m), (decimal.Parse(Text(form, "textEditOrderTotalInDinar")), decimal.Parse(Text(form, "textEditOrderTotalInDollar"))));
             discount.Text = "0";
-            Assert.Equal(("75000", "60"), (Text(form, "textEditOrderTotalIinDeanr"), Text(form, "textEditOrderTotalInDollar")));
+            Assert.Equal(("75000", "60"), (Text(form, "textEditOrderTotalInDinar"), Text(form, "textEditOrderTotalInDollar")));
             discountType.EditValue = "مبلغ خصم بالدولار";
             discount.Text = "10";
-            Assert.Equal((62500m, 50m), (decimal.Parse(Text(form, "textEditOrderTotalIinDeanr")), decimal.Parse(Text(form, "textEditOrderTotalInDollar"))));
+            Assert.Equal((62500m, 50m), (decimal.Parse(Text(form, "textEditOrderTotalInDinar")), decimal.Parse(Text(form, "textEditOrderTotalInDollar"))));
 
             Ui.Field<ComboBoxEdit>(form, "textEditCustomerName").EditValue = "صيدلية الصباح";
             Ui.Field<SimpleButton>(form, "simpleButtonSave").PerformClick();

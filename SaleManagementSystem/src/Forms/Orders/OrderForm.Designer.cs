@@ -19,7 +19,7 @@ namespace SaleManagementSystem.Forms.Orders
         {
             this.components = new System.ComponentModel.Container();
             this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
-            this.textEditOrderTotalInDollarBeforeDiscoutn = new DevExpress.XtraEditors.TextEdit();
+            this.textEditOrderTotalInDollarBeforeDiscount = new DevExpress.XtraEditors.TextEdit();
             this.textEditOrderTotalInDinarBeforeDiscount = new DevExpress.XtraEditors.TextEdit();
             this.groupControlNote = new DevExpress.XtraEditors.GroupControl();
             this.textEditNote = new DevExpress.XtraEditors.MemoEdit();
@@ -29,7 +29,7 @@ namespace SaleManagementSystem.Forms.Orders
             this.groupControl2 = new DevExpress.XtraEditors.GroupControl();
             this.gridControlOrderDetails = new DevExpress.XtraGrid.GridControl();
             this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
-            this.textEditOrderTotalIinDeanr = new DevExpress.XtraEditors.TextEdit();
+            this.textEditOrderTotalInDinar = new DevExpress.XtraEditors.TextEdit();
             this.textEditDiscontAmount = new DevExpress.XtraEditors.TextEdit();
             this.textEditDollarMarketValue = new DevExpress.XtraEditors.TextEdit();
             this.textEditReciptID = new DevExpress.XtraEditors.TextEdit();
@@ -60,7 +60,7 @@ namespace SaleManagementSystem.Forms.Orders
             this.dxErrorProvider1 = new DevExpress.XtraEditors.DXErrorProvider.DXErrorProvider(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).BeginInit();
             this.layoutControl1.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.textEditOrderTotalInDollarBeforeDiscoutn.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textEditOrderTotalInDollarBeforeDiscount.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.textEditOrderTotalInDinarBeforeDiscount.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.groupControlNote)).BeginInit();
             this.groupControlNote.SuspendLayout();
@@ -70,7 +70,7 @@ namespace SaleManagementSystem.Forms.Orders
             this.groupControl2.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.gridControlOrderDetails)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.textEditOrderTotalIinDeanr.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textEditOrderTotalInDinar.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.textEditDiscontAmount.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.textEditDollarMarketValue.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.textEditReciptID.Properties)).BeginInit();
@@ -104,14 +104,14 @@ namespace SaleManagementSystem.Forms.Orders
             // 
             // layoutControl1
             // 
-            this.layoutControl1.Controls.Add(this.textEditOrderTotalInDollarBeforeDiscoutn);
+            this.layoutControl1.Controls.Add(this.textEditOrderTotalInDollarBeforeDiscount);
             this.layoutControl1.Controls.Add(this.textEditOrderTotalInDinarBeforeDiscount);
             this.layoutControl1.Controls.Add(this.groupControlNote);
             this.layoutControl1.Controls.Add(this.textEditOrderTotalInDollar);
             this.layoutControl1.Controls.Add(this.simpleButtonSave);
             this.layoutControl1.Controls.Add(this.xtraUserControl1);
             this.layoutControl1.Controls.Add(this.groupControl2);
-            this.layoutControl1.Controls.Add(this.textEditOrderTotalIinDeanr);
+            this.layoutControl1.Controls.Add(this.textEditOrderTotalInDinar);
             this.layoutControl1.Controls.Add(this.textEditDiscontAmount);
             this.layoutControl1.Controls.Add(this.textEditDollarMarketValue);
             this.layoutControl1.Controls.Add(this.textEditReciptID);
@@ -130,17 +130,17 @@ namespace SaleManagementSystem.Forms.Orders
             this.layoutControl1.TabIndex = 0;
             this.layoutControl1.Text = "layoutControl1";
             // 
-            // textEditOrderTotalInDollarBeforeDiscoutn
+            // textEditOrderTotalInDollarBeforeDiscount
             // 
-            this.textEditOrderTotalInDollarBeforeDiscoutn.Location = new System.Drawing.Point(12, 320);
-            this.textEditOrderTotalInDollarBeforeDiscoutn.Name = "textEditOrderTotalInDollarBeforeDiscoutn";
-            this.textEditOrderTotalInDollarBeforeDiscoutn.Properties.Mask.EditMask = "c0";
-            this.textEditOrderTotalInDollarBeforeDiscoutn.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
-            this.textEditOrderTotalInDollarBeforeDiscoutn.Properties.ReadOnly = true;
-            this.textEditOrderTotalInDollarBeforeDiscoutn.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.textEditOrderTotalInDollarBeforeDiscoutn.Size = new System.Drawing.Size(348, 20);
-            this.textEditOrderTotalInDollarBeforeDiscoutn.StyleController = this.layoutControl1;
-            this.textEditOrderTotalInDollarBeforeDiscoutn.TabIndex = 21;
+            this.textEditOrderTotalInDollarBeforeDiscount.Location = new System.Drawing.Point(12, 320);
+            this.textEditOrderTotalInDollarBeforeDiscount.Name = "textEditOrderTotalInDollarBeforeDiscount";
+            this.textEditOrderTotalInDollarBeforeDiscount.Properties.Mask.EditMask = "c0";
+            this.textEditOrderTotalInDollarBeforeDiscount.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.textEditOrderTotalInDollarBeforeDiscount.Properties.ReadOnly = true;
+            this.textEditOrderTotalInDollarBeforeDiscount.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.textEditOrderTotalInDollarBeforeDiscount.Size = new System.Drawing.Size(348, 20);
+            this.textEditOrderTotalInDollarBeforeDiscount.StyleController = this.layoutControl1;
+            this.textEditOrderTotalInDollarBeforeDiscount.TabIndex = 21;
             // 
             // textEditOrderTotalInDinarBeforeDiscount
             // 
@@ -236,17 +236,17 @@ namespace SaleManagementSystem.Forms.Orders
             this.gridView1.RowUpdated += new DevExpress.XtraGrid.Views.Base.RowObjectEventHandler(this.gridView1_RowUpdated);
             this.gridView1.RowCountChanged += new System.EventHandler(this.gridView1_RowCountChanged);
             // 
-            // textEditOrderTotalIinDeanr
+            // textEditOrderTotalInDinar
             // 
-            this.textEditOrderTotalIinDeanr.Location = new System.Drawing.Point(12, 392);
-            this.textEditOrderTotalIinDeanr.Name = "textEditOrderTotalIinDeanr";
-            this.textEditOrderTotalIinDeanr.Properties.Mask.EditMask = "n0";
-            this.textEditOrderTotalIinDeanr.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
-            this.textEditOrderTotalIinDeanr.Properties.ReadOnly = true;
-            this.textEditOrderTotalIinDeanr.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
-            this.textEditOrderTotalIinDeanr.Size = new System.Drawing.Size(348, 20);
-            this.textEditOrderTotalIinDeanr.StyleController = this.layoutControl1;
-            this.textEditOrderTotalIinDeanr.TabIndex = 13;
+            this.textEditOrderTotalInDinar.Location = new System.Drawing.Point(12, 392);
+            this.textEditOrderTotalInDinar.Name = "textEditOrderTotalInDinar";
+            this.textEditOrderTotalInDinar.Properties.Mask.EditMask = "n0";
+            this.textEditOrderTotalInDinar.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.Numeric;
+            this.textEditOrderTotalInDinar.Properties.ReadOnly = true;
+            this.textEditOrderTotalInDinar.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.textEditOrderTotalInDinar.Size = new System.Drawing.Size(348, 20);
+            this.textEditOrderTotalInDinar.StyleController = this.layoutControl1;
+            this.textEditOrderTotalInDinar.TabIndex = 13;
             // 
             // textEditDiscontAmount
             // 
@@ -513,7 +513,7 @@ namespace SaleManagementSystem.Forms.Orders
             // 
             // layoutControlItem10
             // 
-            this.layoutControlItem10.Control = this.textEditOrderTotalIinDeanr;
+            this.layoutControlItem10.Control = this.textEditOrderTotalInDinar;
             this.layoutControlItem10.CustomizationFormText = "المجموع";
             this.layoutControlItem10.Location = new System.Drawing.Point(0, 380);
             this.layoutControlItem10.Name = "layoutControlItem10";
@@ -546,7 +546,7 @@ namespace SaleManagementSystem.Forms.Orders
             // 
             // layoutControlItem16
             // 
-            this.layoutControlItem16.Control = this.textEditOrderTotalInDollarBeforeDiscoutn;
+            this.layoutControlItem16.Control = this.textEditOrderTotalInDollarBeforeDiscount;
             this.layoutControlItem16.CustomizationFormText = "المجموع بالدولار";
             this.layoutControlItem16.Location = new System.Drawing.Point(0, 308);
             this.layoutControlItem16.Name = "layoutControlItem16";
@@ -593,7 +593,7 @@ namespace SaleManagementSystem.Forms.Orders
             this.Text = "ادارة القائمة";
             ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).EndInit();
             this.layoutControl1.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.textEditOrderTotalInDollarBeforeDiscoutn.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textEditOrderTotalInDollarBeforeDiscount.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.textEditOrderTotalInDinarBeforeDiscount.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.groupControlNote)).EndInit();
             this.groupControlNote.ResumeLayout(false);
@@ -603,7 +603,7 @@ namespace SaleManagementSystem.Forms.Orders
             this.groupControl2.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.gridControlOrderDetails)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.textEditOrderTotalIinDeanr.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.textEditOrderTotalInDinar.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.textEditDiscontAmount.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.textEditDollarMarketValue.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.textEditReciptID.Properties)).EndInit();
@@ -653,7 +653,7 @@ namespace SaleManagementSystem.Forms.Orders
         private DevExpress.XtraEditors.GroupControl groupControl2;
         private DevExpress.XtraGrid.GridControl gridControlOrderDetails;
         private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
-        private DevExpress.XtraEditors.TextEdit textEditOrderTotalIinDeanr;
+        private DevExpress.XtraEditors.TextEdit textEditOrderTotalInDinar;
         private DevExpress.XtraEditors.TextEdit textEditDiscontAmount;
         private DevExpress.XtraEditors.TextEdit textEditDollarMarketValue;
         private DevExpress.XtraEditors.ComboBoxEdit textEditDiscountType;
@@ -670,7 +670,7 @@ namespace SaleManagementSystem.Forms.Orders
         private DevExpress.XtraEditors.TextEdit textEditOrderTotalInDollar;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem;
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem5;
-        private DevExpress.XtraEditors.TextEdit textEditOrderTotalInDollarBeforeDiscoutn;
+        private DevExpress.XtraEditors.TextEdit textEditOrderTotalInDollarBeforeDiscount;
         private DevExpress.XtraEditors.TextEdit textEditOrderTotalInDinarBeforeDiscount;
         private DevExpress.XtraEditors.GroupControl groupControlNote;
         private DevExpress.XtraEditors.MemoEdit textEditNote;

@@ -69,16 +69,16 @@ namespace SaleManagementSystem.Forms.Orders
             textEditDollarMarketValue.Text = order.DollerMarketValue.ToString();
             textEditDiscountType.Text = order.DiscountType;
             textEditDiscontAmount.Text = order.DiscountAmount.ToString();
-            textEditOrderTotalIinDeanr.Text = order.OrderTotalInDinarAfterDiscount.ToString();
+            textEditOrderTotalInDinar.Text = order.OrderTotalInDinarAfterDiscount.ToString();
             textEditOrderTotalInDollar.Text = order.OrderTotalInDoallrAfterDiscount.ToString();
             textEditOrderTotalInDinarBeforeDiscount.Text = order.OrderTotalInDinarBeforeDiscount.ToString();
-            textEditOrderTotalInDollarBeforeDiscoutn.Text = order.OrderTotalInDoallrBeforeDiscount.ToString();
+            textEditOrderTotalInDollarBeforeDiscount.Text = order.OrderTotalInDoallrBeforeDiscount.ToString();
             textEditNote.Text = order.Note;
             // A null item list becomes an empty list so the grid still builds its columns. The
             // column lookups below need the DataSource set first.
             gridControlOrderDetails.DataSource = order.Items==null?new BindingList<OrderItem>():order.Items;
             
-            #region Mapping Coulumns
+            #region Mapping Columns
             gridView1.Columns["ItemName"].Caption = "اسم المادة";
             
             RepositoryItemComboBox itemName = new RepositoryItemComboBox();
@@ -120,7 +120,7 @@ namespace SaleManagementSystem.Forms.Orders
             BindingList<OrderItem> orderItems = new BindingList<OrderItem>();
 
             gridControlOrderDetails.DataSource = orderItems;
-            #region Mapping Coulumns
+            #region Mapping Columns
             gridView1.Columns["ItemName"].Caption = "اسم المادة";
 
             RepositoryItemComboBox itemName = new RepositoryItemComboBox();
@@ -233,9 +233,9 @@ namespace SaleManagementSystem.Forms.Orders
             order.DiscountAmount = !string.IsNullOrWhiteSpace(textEditDiscontAmount.Text) ? decimal.Parse(textEditDiscontAmount.Text.Trim()) : 0;
             order.DollerMarketValue = !string.IsNullOrWhiteSpace(textEditDollarMarketValue.Text) ? decimal.Parse(textEditDollarMarketValue.Text.Trim()) : 0;
             order.OrderTotalInDinarBeforeDiscount = !string.IsNullOrWhiteSpace(textEditOrderTotalInDinarBeforeDiscount.Text) ? decimal.Parse(textEditOrderTotalInDinarBeforeDiscount.Text.Trim()) : 0;
-            order.OrderTotalInDoallrBeforeDiscount = !string.IsNullOrWhiteSpace(textEditOrderTotalInDollarBeforeDiscoutn.Text) ? decimal.Parse(textEditOrderTotalInDollarBeforeDiscoutn.Text.Trim()) : 0;
+            order.OrderTotalInDoallrBeforeDiscount = !string.IsNullOrWhiteSpace(textEditOrderTotalInDollarBeforeDiscount.Text) ? decimal.Parse(textEditOrderTotalInDollarBeforeDiscount.Text.Trim()) : 0;
 
-            order.OrderTotalInDinarAfterDiscount = !string.IsNullOrWhiteSpace(textEditOrderTotalIinDeanr.Text) ? decimal.Parse(textEditOrderTotalIinDeanr.Text) : 0;
+            order.OrderTotalInDinarAfterDiscount = !string.IsNullOrWhiteSpace(textEditOrderTotalInDinar.Text) ? decimal.Parse(textEditOrderTotalInDinar.Text) : 0;
             order.OrderTotalInDoallrAfterDiscount = !string.IsNullOrWhiteSpace(textEditOrderTotalInDollar.Text) ? decimal.Parse(textEditOrderTotalInDollar.Text) : 0;
             order.Items=new BindingList<OrderItem>();
 
@@ -346,16 +346,16 @@ namespace SaleManagementSystem.Forms.Orders
 
         #endregion
         
-        #region Calucale Sammuries
+        #region Calculate Summaries
         /// <summary>
         /// Unit prices convert through the rate: dinar = dollar × rate. With rate 1250, a dinar
         /// price of 25000 gives a dollar price of 20. At amount 3 the totals are 75000 and 60.
         /// </summary>
         private void gridView1_CellValueChanged(object sender, CellValueChangedEventArgs e)
         {
-            var amunt = int.Parse(gridView1.GetRowCellValue(e.RowHandle,gridView1.Columns["Amount"]).ToString());
-            decimal calcValue;
-            decimal calc2;
+            var amount = int.Parse(gridView1.GetRowCellValue(e.RowHandle,gridView1.Columns["Amount"]).ToString());
+            decimal dinarPrice;
+            decimal dollarPrice;
             switch (e.Column.Caption.Trim())
             {
                 case "السعر بالدينار":
@@ -364,34 +364,34 @@ namespace SaleManagementSystem.Forms.Orders
                     if (!procc)
                         break;
                     procc = false; 
-                    calcValue = decimal.Parse(e.Value.ToString());
-                    calc2 = calcValue/decimal.Parse(textEditDollarMarketValue.Text.Trim());
-                    gridView1.SetRowCellValue(e.RowHandle, gridView1.Columns["ItemTotalInDenar"], calcValue * amunt);
-                    gridView1.SetRowCellValue(e.RowHandle, gridView1.Columns["ItemTotalInDoaller"], calc2 * amunt);
+                    dinarPrice = decimal.Parse(e.Value.ToString());
+                    dollarPrice = dinarPrice/decimal.Parse(textEditDollarMarketValue.Text.Trim());
+                    gridView1.SetRowCellValue(e.RowHandle, gridView1.Columns["ItemTotalInDenar"], dinarPrice * amount);
+                    gridView1.SetRowCellValue(e.RowHandle, gridView1.Columns["ItemTotalInDoaller"], dollarPrice * amount);
                     // This raises CellValueChanged for the dollar column, and procc is false at
                     // that point so the nested call exits.
-                    gridView1.SetRowCellValue(e.RowHandle, gridView1.Columns["ItemPriceInDoaller"], calc2);
+                    gridView1.SetRowCellValue(e.RowHandle, gridView1.Columns["ItemPriceInDoaller"], dollarPrice);
                     procc = true;
                     break;
                 case "السعر بالدولار":
                     if (!procc)
                         break;
                     procc = false;
-                    calc2 = decimal.Parse(e.Value.ToString());
-                    calcValue = calc2 * decimal.Parse(textEditDollarMarketValue.Text.Trim());
-                    gridView1.SetRowCellValue(e.RowHandle, gridView1.Columns["ItemTotalInDenar"], calcValue * amunt);
-                    gridView1.SetRowCellValue(e.RowHandle, gridView1.Columns["ItemTotalInDoaller"], calc2 * amunt);
-                    gridView1.SetRowCellValue(e.RowHandle, gridView1.Columns["ItemPriceInDenar"], calcValue);
+                    dollarPrice = decimal.Parse(e.Value.ToString());
+                    dinarPrice = dollarPrice * decimal.Parse(textEditDollarMarketValue.Text.Trim());
+                    gridView1.SetRowCellValue(e.RowHandle, gridView1.Columns["ItemTotalInDenar"], dinarPrice * amount);
+                    gridView1.SetRowCellValue(e.RowHandle, gridView1.Columns["ItemTotalInDoaller"], dollarPrice * amount);
+                    gridView1.SetRowCellValue(e.RowHandle, gridView1.Columns["ItemPriceInDenar"], dinarPrice);
                     procc = true;
                     break;
                 // Quantity changes reuse the stored unit prices and write only total columns, so
                 // no guard is needed.
                 case "الكمية":
                     
-                    calcValue = decimal.Parse(gridView1.GetRowCellValue(e.RowHandle, gridView1.Columns["ItemPriceInDenar"]).ToString());
-                    calc2 = decimal.Parse(gridView1.GetRowCellValue(e.RowHandle, gridView1.Columns["ItemPriceInDoaller"]).ToString());
-                    gridView1.SetRowCellValue(e.RowHandle, gridView1.Columns["ItemTotalInDenar"],calcValue * amunt);
-                    gridView1.SetRowCellValue(e.RowHandle, gridView1.Columns["ItemTotalInDoaller"], calc2 * amunt);
+                    dinarPrice = decimal.Parse(gridView1.GetRowCellValue(e.RowHandle, gridView1.Columns["ItemPriceInDenar"]).ToString());
+                    dollarPrice = decimal.Parse(gridView1.GetRowCellValue(e.RowHandle, gridView1.Columns["ItemPriceInDoaller"]).ToString());
+                    gridView1.SetRowCellValue(e.RowHandle, gridView1.Columns["ItemTotalInDenar"],dinarPrice * amount);
+                    gridView1.SetRowCellValue(e.RowHandle, gridView1.Columns["ItemTotalInDoaller"], dollarPrice * amount);
                     break; 
             }
             
@@ -434,14 +434,14 @@ namespace SaleManagementSystem.Forms.Orders
                     totalingDoaller += decimal.Parse(doal.ToString());
                 }
                 textEditOrderTotalInDinarBeforeDiscount.Text = totalInDenar.ToString();
-                textEditOrderTotalInDollarBeforeDiscoutn.Text = totalingDoaller.ToString();
+                textEditOrderTotalInDollarBeforeDiscount.Text = totalingDoaller.ToString();
                 if (string.IsNullOrEmpty(textEditDollarMarketValue.Text) || decimal.Parse(textEditDollarMarketValue.Text) <= 0)
                 {
                     ClearForm();
                     return;
                 }
                 // With no discount amount, the after-discount totals are the before-discount ones.
-                textEditOrderTotalIinDeanr.Text = totalInDenar.ToString();
+                textEditOrderTotalInDinar.Text = totalInDenar.ToString();
                 textEditOrderTotalInDollar.Text = totalingDoaller.ToString();
                 if (textEditDiscontAmount.Text == "0" || string.IsNullOrEmpty(textEditDiscontAmount.Text))
                     return;
@@ -458,7 +458,7 @@ namespace SaleManagementSystem.Forms.Orders
                 switch (textEditDiscountType.Text)
                 {
                     case "مبلغ خصم بالدينار":
-                        textEditOrderTotalIinDeanr.Text =
+                        textEditOrderTotalInDinar.Text =
                             (totalInDenar - decimal.Parse(textEditDiscontAmount.Text)).ToString();
                         decimal oneDoallr = oneInDoller * decimal.Parse(textEditDiscontAmount.Text.Trim());
                         textEditOrderTotalInDollar.Text =
@@ -466,16 +466,16 @@ namespace SaleManagementSystem.Forms.Orders
                         break;
                     case "مبلغ خصم بالدولار":
                         textEditOrderTotalInDollar.Text = (totalingDoaller - decimal.Parse(textEditDiscontAmount.Text)).ToString();
-                        textEditOrderTotalIinDeanr.Text = (totalInDenar - discAmountTotal).ToString();
+                        textEditOrderTotalInDinar.Text = (totalInDenar - discAmountTotal).ToString();
                         break;
                 }
         }
         private void ClearForm()
         {
-            textEditOrderTotalIinDeanr.Text = "";
+            textEditOrderTotalInDinar.Text = "";
             textEditOrderTotalInDinarBeforeDiscount.Text = "";
             textEditOrderTotalInDollar.Text = "";
-            textEditOrderTotalInDollarBeforeDiscoutn.Text = "";
+            textEditOrderTotalInDollarBeforeDiscount.Text = "";
         }
 
         private void textEditDiscountType_SelectedIndexChanged(object sender, EventArgs e)
@@ -520,10 +520,10 @@ namespace SaleManagementSystem.Forms.Orders
                 textEditDiscontAmount.Enabled = false;
                 groupControl2.Enabled = false;
                 simpleButtonSave.Enabled = false;
-                textEditOrderTotalIinDeanr.Enabled = false;
+                textEditOrderTotalInDinar.Enabled = false;
                 textEditOrderTotalInDollar.Enabled = false;
                 textEditOrderTotalInDinarBeforeDiscount.Enabled = false;
-                textEditOrderTotalInDollarBeforeDiscoutn.Enabled = false;
+                textEditOrderTotalInDollarBeforeDiscount.Enabled = false;
                 dxErrorProvider1.SetError(textEditDollarMarketValue,"قيمة الحقل يجب ان تكون اكبر من صفر");
 
             }
@@ -533,10 +533,10 @@ namespace SaleManagementSystem.Forms.Orders
                 textEditDiscontAmount.Enabled = true;
                 groupControl2.Enabled = true;
                 simpleButtonSave.Enabled = true;
-                textEditOrderTotalIinDeanr.Enabled = true;
+                textEditOrderTotalInDinar.Enabled = true;
                 textEditOrderTotalInDollar.Enabled = true;
                 textEditOrderTotalInDinarBeforeDiscount.Enabled = true;
-                textEditOrderTotalInDollarBeforeDiscoutn.Enabled = true;
+                textEditOrderTotalInDollarBeforeDiscount.Enabled = true;
                 dxErrorProvider1.ClearErrors();
                 CalcSummaries();
             }
