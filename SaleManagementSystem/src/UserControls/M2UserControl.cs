@@ -26,14 +26,14 @@ namespace SaleManagementSystem.UserControls
         private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
         private DevExpress.XtraNavBar.NavBarControl navBarControl;
         private DevExpress.XtraNavBar.NavBarGroup PurchasesManagmentGroup;
-        private DevExpress.XtraNavBar.NavBarItem AddOrder_inboxItem;
+        private DevExpress.XtraNavBar.NavBarItem Add_OrderItem;
         private DevExpress.XtraNavBar.NavBarItem Delete_OrderItem;
-        private DevExpress.XtraNavBar.NavBarItem draftsItem;
-        private DevExpress.XtraNavBar.NavBarItem trashItem;
-        private DevExpress.XtraNavBar.NavBarItem navBarItem1;
-        private DevExpress.XtraNavBar.NavBarGroup organizerGroup;
-        private DevExpress.XtraNavBar.NavBarItem calendarItem;
-        private DevExpress.XtraNavBar.NavBarItem tasksItem;
+        private DevExpress.XtraNavBar.NavBarItem Edit_OrderItem;
+        private DevExpress.XtraNavBar.NavBarItem TodayPurchasesItem;
+        private DevExpress.XtraNavBar.NavBarItem MonthPurchasesItem;
+        private DevExpress.XtraNavBar.NavBarGroup SearchGroup;
+        private DevExpress.XtraNavBar.NavBarItem GeneralSearchItem;
+        private DevExpress.XtraNavBar.NavBarItem SearchByDateItem;
         private DevExpress.XtraEditors.SplitterControl splitterControl1;
         private DevExpress.XtraNavBar.NavBarItem PurchasesItemShow;
         private System.ComponentModel.IContainer components = null;
@@ -63,7 +63,7 @@ namespace SaleManagementSystem.UserControls
             this.gridView1.OptionsBehavior.Editable = false;
             this.gridView1.OptionsSelection.EnableAppearanceFocusedCell = false;
             this.gridView1.OptionsSelection.EnableAppearanceFocusedRow = true;
-            #region CoulmnName_CaptionText_AlignText
+            #region ColumnName_CaptionText_AlignText
             // Column names must match fields of the list from GetPurchasesList. Columns are built
             // from the bound list, so they are looked up only after binding.
             this.gridView1.Columns["ID"].Visible = false;
@@ -81,7 +81,7 @@ namespace SaleManagementSystem.UserControls
 
         #region NavBar
         #region PurchasesManagment
-        private void AddOrder_inboxItem_LinkClicked(object sender, NavBarLinkEventArgs e)
+        private void Add_OrderItem_LinkClicked(object sender, NavBarLinkEventArgs e)
         {
             this.AddNew();
         }
@@ -91,20 +91,20 @@ namespace SaleManagementSystem.UserControls
             this.Delete();
         }
 
-        private void draftsItem_LinkClicked(object sender, NavBarLinkEventArgs e)
+        private void Edit_OrderItem_LinkClicked(object sender, NavBarLinkEventArgs e)
         {
             this.Edit();
         }
 
-        private void trashItem_LinkClicked(object sender, NavBarLinkEventArgs e)
+        private void TodayPurchasesItem_LinkClicked(object sender, NavBarLinkEventArgs e)
         {
             // Nav links without a feature yet show this dialog.
             UnderConstruction cons = new UnderConstruction();
             cons.ShowDialog();
         }
         #endregion
-        #region calendar&tasksItem
-        private void tasksItem_LinkClicked(object sender, NavBarLinkEventArgs e)
+        #region Search
+        private void SearchByDateItem_LinkClicked(object sender, NavBarLinkEventArgs e)
         {
             UnderConstruction cons = new UnderConstruction();
             cons.ShowDialog();
@@ -126,8 +126,8 @@ namespace SaleManagementSystem.UserControls
         {
             // With no rows, Edit returns without a message, unlike Delete.
             if (this.gridView1.RowCount == 0) return;
-            int selectedRolwindex = this.gridView1.FocusedRowHandle;
-            object Id = this.gridView1.GetRowCellValue(selectedRolwindex, "ID");
+            int selectedRowIndex = this.gridView1.FocusedRowHandle;
+            object Id = this.gridView1.GetRowCellValue(selectedRowIndex, "ID");
             PurchasesForm frm = new PurchasesForm(Id.ToString());
             frm.ShowDialog();
             this.LoadData();
@@ -142,9 +142,9 @@ namespace SaleManagementSystem.UserControls
             }
             else
             {
-                int selectedRolwindex = this.gridView1.FocusedRowHandle;
-                object Id = this.gridView1.GetRowCellValue(selectedRolwindex, "ID");
-                object title = this.gridView1.GetRowCellValue(selectedRolwindex, "OrderId");
+                int selectedRowIndex = this.gridView1.FocusedRowHandle;
+                object Id = this.gridView1.GetRowCellValue(selectedRowIndex, "ID");
+                object title = this.gridView1.GetRowCellValue(selectedRowIndex, "OrderId");
 
                 // The user confirms using the visible order number, while the hidden ID is the key
                 // that gets deleted.
@@ -272,21 +272,21 @@ namespace SaleManagementSystem.UserControls
         /// </summary>
         private void gridView1_MasterRowExpanded(object sender, DevExpress.XtraGrid.Views.Grid.CustomMasterRowEventArgs e)
         {
-            DevExpress.XtraGrid.Views.Grid.GridView cardView1 = gridView1.GetDetailView(e.RowHandle, e.RelationIndex) as DevExpress.XtraGrid.Views.Grid.GridView;
+            DevExpress.XtraGrid.Views.Grid.GridView detailView = gridView1.GetDetailView(e.RowHandle, e.RelationIndex) as DevExpress.XtraGrid.Views.Grid.GridView;
 
-            cardView1.Columns["ItemName"].Caption = "اسم المادة";
-            cardView1.Columns["Amount"].Caption = "عدد المفرد";
-            cardView1.Columns["ItemPriceInDoaller"].Caption = "سعر المفرد بالدولار ";
-            cardView1.Columns["ItemTotalInDoaller"].Caption = "السعر الكلي بالدولار ";
-            cardView1.Columns["ItemPriceInDenar"].Caption = "سعر المفرد بالدينار ";
-            cardView1.Columns["ItemTotalInDenar"].Caption = "السعر الكلي بالدينار ";
+            detailView.Columns["ItemName"].Caption = "اسم المادة";
+            detailView.Columns["Amount"].Caption = "عدد المفرد";
+            detailView.Columns["ItemPriceInDoaller"].Caption = "سعر المفرد بالدولار ";
+            detailView.Columns["ItemTotalInDoaller"].Caption = "السعر الكلي بالدولار ";
+            detailView.Columns["ItemPriceInDenar"].Caption = "سعر المفرد بالدينار ";
+            detailView.Columns["ItemTotalInDenar"].Caption = "السعر الكلي بالدينار ";
         }
-        private void calendarItem_LinkClicked(object sender, NavBarLinkEventArgs e)
+        private void GeneralSearchItem_LinkClicked(object sender, NavBarLinkEventArgs e)
         {
             this.Search();
         }
 
-        private void navBarItem1_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
+        private void MonthPurchasesItem_LinkClicked(object sender, DevExpress.XtraNavBar.NavBarLinkEventArgs e)
         {
             UnderConstruction cons = new UnderConstruction();
             cons.ShowDialog();
@@ -309,14 +309,14 @@ namespace SaleManagementSystem.UserControls
             this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.navBarControl = new DevExpress.XtraNavBar.NavBarControl();
             this.PurchasesManagmentGroup = new DevExpress.XtraNavBar.NavBarGroup();
-            this.AddOrder_inboxItem = new DevExpress.XtraNavBar.NavBarItem();
+            this.Add_OrderItem = new DevExpress.XtraNavBar.NavBarItem();
             this.Delete_OrderItem = new DevExpress.XtraNavBar.NavBarItem();
-            this.draftsItem = new DevExpress.XtraNavBar.NavBarItem();
-            this.trashItem = new DevExpress.XtraNavBar.NavBarItem();
-            this.navBarItem1 = new DevExpress.XtraNavBar.NavBarItem();
-            this.organizerGroup = new DevExpress.XtraNavBar.NavBarGroup();
-            this.calendarItem = new DevExpress.XtraNavBar.NavBarItem();
-            this.tasksItem = new DevExpress.XtraNavBar.NavBarItem();
+            this.Edit_OrderItem = new DevExpress.XtraNavBar.NavBarItem();
+            this.TodayPurchasesItem = new DevExpress.XtraNavBar.NavBarItem();
+            this.MonthPurchasesItem = new DevExpress.XtraNavBar.NavBarItem();
+            this.SearchGroup = new DevExpress.XtraNavBar.NavBarGroup();
+            this.GeneralSearchItem = new DevExpress.XtraNavBar.NavBarItem();
+            this.SearchByDateItem = new DevExpress.XtraNavBar.NavBarItem();
             this.PurchasesItemShow = new DevExpress.XtraNavBar.NavBarItem();
             this.splitterControl1 = new DevExpress.XtraEditors.SplitterControl();
             ((System.ComponentModel.ISupportInitialize)(this.gridControl1)).BeginInit();
@@ -358,15 +358,15 @@ namespace SaleManagementSystem.UserControls
             this.navBarControl.Dock = System.Windows.Forms.DockStyle.Right;
             this.navBarControl.Groups.AddRange(new DevExpress.XtraNavBar.NavBarGroup[] {
             this.PurchasesManagmentGroup,
-            this.organizerGroup});
+            this.SearchGroup});
             this.navBarControl.Items.AddRange(new DevExpress.XtraNavBar.NavBarItem[] {
-            this.AddOrder_inboxItem,
+            this.Add_OrderItem,
             this.Delete_OrderItem,
-            this.draftsItem,
-            this.trashItem,
-            this.calendarItem,
-            this.tasksItem,
-            this.navBarItem1,
+            this.Edit_OrderItem,
+            this.TodayPurchasesItem,
+            this.GeneralSearchItem,
+            this.SearchByDateItem,
+            this.MonthPurchasesItem,
             this.PurchasesItemShow});
             this.navBarControl.Location = new System.Drawing.Point(499, 0);
             this.navBarControl.Name = "navBarControl";
@@ -385,22 +385,22 @@ namespace SaleManagementSystem.UserControls
             this.PurchasesManagmentGroup.Caption = "ادارة المشتريات";
             this.PurchasesManagmentGroup.Expanded = true;
             this.PurchasesManagmentGroup.ItemLinks.AddRange(new DevExpress.XtraNavBar.NavBarItemLink[] {
-            new DevExpress.XtraNavBar.NavBarItemLink(this.AddOrder_inboxItem),
+            new DevExpress.XtraNavBar.NavBarItemLink(this.Add_OrderItem),
             new DevExpress.XtraNavBar.NavBarItemLink(this.Delete_OrderItem),
-            new DevExpress.XtraNavBar.NavBarItemLink(this.draftsItem),
-            new DevExpress.XtraNavBar.NavBarItemLink(this.trashItem),
-            new DevExpress.XtraNavBar.NavBarItemLink(this.navBarItem1)});
+            new DevExpress.XtraNavBar.NavBarItemLink(this.Edit_OrderItem),
+            new DevExpress.XtraNavBar.NavBarItemLink(this.TodayPurchasesItem),
+            new DevExpress.XtraNavBar.NavBarItemLink(this.MonthPurchasesItem)});
             this.PurchasesManagmentGroup.LargeImageIndex = 0;
             this.PurchasesManagmentGroup.Name = "PurchasesManagmentGroup";
             // 
-            // AddOrder_inboxItem
+            // Add_OrderItem
             // 
-            this.AddOrder_inboxItem.Appearance.Options.UseTextOptions = true;
-            this.AddOrder_inboxItem.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.AddOrder_inboxItem.Caption = "اضف قائمة";
-            this.AddOrder_inboxItem.Name = "AddOrder_inboxItem";
-            this.AddOrder_inboxItem.SmallImageIndex = 0;
-            this.AddOrder_inboxItem.LinkClicked += new DevExpress.XtraNavBar.NavBarLinkEventHandler(this.AddOrder_inboxItem_LinkClicked);
+            this.Add_OrderItem.Appearance.Options.UseTextOptions = true;
+            this.Add_OrderItem.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.Add_OrderItem.Caption = "اضف قائمة";
+            this.Add_OrderItem.Name = "Add_OrderItem";
+            this.Add_OrderItem.SmallImageIndex = 0;
+            this.Add_OrderItem.LinkClicked += new DevExpress.XtraNavBar.NavBarLinkEventHandler(this.Add_OrderItem_LinkClicked);
             // 
             // Delete_OrderItem
             // 
@@ -409,51 +409,51 @@ namespace SaleManagementSystem.UserControls
             this.Delete_OrderItem.SmallImageIndex = 1;
             this.Delete_OrderItem.LinkClicked += new DevExpress.XtraNavBar.NavBarLinkEventHandler(this.Delete_OrderItem_LinkClicked);
             // 
-            // draftsItem
+            // Edit_OrderItem
             // 
-            this.draftsItem.Caption = "تعديل";
-            this.draftsItem.Name = "draftsItem";
-            this.draftsItem.SmallImageIndex = 2;
-            this.draftsItem.LinkClicked += new DevExpress.XtraNavBar.NavBarLinkEventHandler(this.draftsItem_LinkClicked);
+            this.Edit_OrderItem.Caption = "تعديل";
+            this.Edit_OrderItem.Name = "Edit_OrderItem";
+            this.Edit_OrderItem.SmallImageIndex = 2;
+            this.Edit_OrderItem.LinkClicked += new DevExpress.XtraNavBar.NavBarLinkEventHandler(this.Edit_OrderItem_LinkClicked);
             // 
-            // trashItem
+            // TodayPurchasesItem
             // 
-            this.trashItem.Caption = "مشتريات اليوم";
-            this.trashItem.Name = "trashItem";
-            this.trashItem.SmallImageIndex = 3;
-            this.trashItem.LinkClicked += new DevExpress.XtraNavBar.NavBarLinkEventHandler(this.trashItem_LinkClicked);
+            this.TodayPurchasesItem.Caption = "مشتريات اليوم";
+            this.TodayPurchasesItem.Name = "TodayPurchasesItem";
+            this.TodayPurchasesItem.SmallImageIndex = 3;
+            this.TodayPurchasesItem.LinkClicked += new DevExpress.XtraNavBar.NavBarLinkEventHandler(this.TodayPurchasesItem_LinkClicked);
             // 
-            // navBarItem1
+            // MonthPurchasesItem
             // 
-            this.navBarItem1.Caption = "مشتريات هذا الشهر";
-            this.navBarItem1.Name = "navBarItem1";
-            this.navBarItem1.LinkClicked += new DevExpress.XtraNavBar.NavBarLinkEventHandler(this.navBarItem1_LinkClicked);
+            this.MonthPurchasesItem.Caption = "مشتريات هذا الشهر";
+            this.MonthPurchasesItem.Name = "MonthPurchasesItem";
+            this.MonthPurchasesItem.LinkClicked += new DevExpress.XtraNavBar.NavBarLinkEventHandler(this.MonthPurchasesItem_LinkClicked);
             // 
-            // organizerGroup
+            // SearchGroup
             // 
-            this.organizerGroup.Appearance.Options.UseTextOptions = true;
-            this.organizerGroup.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
-            this.organizerGroup.Caption = "بحث";
-            this.organizerGroup.Expanded = true;
-            this.organizerGroup.ItemLinks.AddRange(new DevExpress.XtraNavBar.NavBarItemLink[] {
-            new DevExpress.XtraNavBar.NavBarItemLink(this.calendarItem),
-            new DevExpress.XtraNavBar.NavBarItemLink(this.tasksItem)});
-            this.organizerGroup.LargeImageIndex = 1;
-            this.organizerGroup.Name = "organizerGroup";
+            this.SearchGroup.Appearance.Options.UseTextOptions = true;
+            this.SearchGroup.Appearance.TextOptions.HAlignment = DevExpress.Utils.HorzAlignment.Far;
+            this.SearchGroup.Caption = "بحث";
+            this.SearchGroup.Expanded = true;
+            this.SearchGroup.ItemLinks.AddRange(new DevExpress.XtraNavBar.NavBarItemLink[] {
+            new DevExpress.XtraNavBar.NavBarItemLink(this.GeneralSearchItem),
+            new DevExpress.XtraNavBar.NavBarItemLink(this.SearchByDateItem)});
+            this.SearchGroup.LargeImageIndex = 1;
+            this.SearchGroup.Name = "SearchGroup";
             // 
-            // calendarItem
+            // GeneralSearchItem
             // 
-            this.calendarItem.Caption = "بحث عام";
-            this.calendarItem.Name = "calendarItem";
-            this.calendarItem.SmallImageIndex = 4;
-            this.calendarItem.LinkClicked += new DevExpress.XtraNavBar.NavBarLinkEventHandler(this.calendarItem_LinkClicked);
+            this.GeneralSearchItem.Caption = "بحث عام";
+            this.GeneralSearchItem.Name = "GeneralSearchItem";
+            this.GeneralSearchItem.SmallImageIndex = 4;
+            this.GeneralSearchItem.LinkClicked += new DevExpress.XtraNavBar.NavBarLinkEventHandler(this.GeneralSearchItem_LinkClicked);
             // 
-            // tasksItem
+            // SearchByDateItem
             // 
-            this.tasksItem.Caption = "بحث حسب تاريخ";
-            this.tasksItem.Name = "tasksItem";
-            this.tasksItem.SmallImageIndex = 5;
-            this.tasksItem.LinkClicked += new DevExpress.XtraNavBar.NavBarLinkEventHandler(this.tasksItem_LinkClicked);
+            this.SearchByDateItem.Caption = "بحث حسب تاريخ";
+            this.SearchByDateItem.Name = "SearchByDateItem";
+            this.SearchByDateItem.SmallImageIndex = 5;
+            this.SearchByDateItem.LinkClicked += new DevExpress.XtraNavBar.NavBarLinkEventHandler(this.SearchByDateItem_LinkClicked);
             // 
             // PurchasesItemShow
             // 
