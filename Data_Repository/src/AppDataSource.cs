@@ -374,8 +374,7 @@ namespace Data_Repository
         /// </summary>
         public static Orders GetSingleOrder(string orderID)
         {
-            Orders theOrder = _orders.Where(ord => ord.ID.ToString() == orderID).FirstOrDefault();
-            return theOrder;
+            return _orders.Where(ord => ord.ID.ToString() == orderID).FirstOrDefault();
         }
 
         /// <summary>
@@ -461,7 +460,7 @@ namespace Data_Repository
 
         public static StockItem GetSingelStockItem(string ID)
         {
-            return (_stockItems.Where(item => item.ID.ToString() == ID)).FirstOrDefault();
+            return _stockItems.Where(item => item.ID.ToString() == ID).FirstOrDefault();
         }
 
 
@@ -480,8 +479,7 @@ namespace Data_Repository
 
         public static Suppliers GetSingleSupplierRecord(string ID)
         {
-            Suppliers supp = _supplierses.Where(Supplier => Supplier.ID.ToString() == ID).FirstOrDefault();
-            return supp;
+            return _supplierses.Where(Supplier => Supplier.ID.ToString() == ID).FirstOrDefault();
         }
 
         public static void AddSupplier(Suppliers newSupplier)
@@ -503,8 +501,7 @@ namespace Data_Repository
 
         public static Customers GetSingleCustomerRecord(string customerID)
         {
-            Customers cust = _Customers.Where(customer => customer.ID.ToString() == customerID).FirstOrDefault();
-            return cust;
+            return _Customers.Where(customer => customer.ID.ToString() == customerID).FirstOrDefault();
         }
 
         public static void AddCustomer(Customers newCustomer)
@@ -557,8 +554,7 @@ namespace Data_Repository
 
         public static Purchases GetSinglePurchasesOrder(string purchasesId)
         {
-            Purchases result = _purchases.Where(purch => purch.ID.ToString() == purchasesId).FirstOrDefault();
-            return result;
+            return _purchases.Where(purch => purch.ID.ToString() == purchasesId).FirstOrDefault();
         }
 
         public static void SavePurchases(Purchases order)

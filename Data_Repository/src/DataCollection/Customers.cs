@@ -1,6 +1,5 @@
 namespace Data_Repository.DataCollection
 {
-    using Data_Repository.DataCollection;
     using System;
 
     public class Person
